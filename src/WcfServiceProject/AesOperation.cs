@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
@@ -16,7 +17,7 @@ namespace WcfServiceProject
 
             using (Aes aes = Aes.Create())
             {
-                aes.Key = Encoding.UTF8.GetBytes(key);
+                aes.Key = Encoding.UTF8.GetBytes(key).Take(KeySize).ToArray();
                 aes.GenerateIV();
 
                 using (MemoryStream ms = new MemoryStream())
@@ -44,7 +45,7 @@ namespace WcfServiceProject
 
             using (Aes aes = Aes.Create())
             {
-                aes.Key = Encoding.UTF8.GetBytes(key);
+                aes.Key = Encoding.UTF8.GetBytes(key).Take(KeySize).ToArray();
 
                 using (MemoryStream ms = new MemoryStream(data))
                 {

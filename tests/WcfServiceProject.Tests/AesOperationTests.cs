@@ -25,6 +25,9 @@ namespace WcfServiceProject.Tests
             string longKey = "0123456789abcdefghijklmnopqrstuvwxyzABCD";
             string cut = AesOperation.EncryptString(longKey, "cut");
             Assert.Equal("cut", AesOperation.DecryptString(longKey.Substring(0, 32), cut));
+
+            string accented = AesOperation.EncryptString("clé", "accent");
+            Assert.Equal("accent", AesOperation.DecryptString("clé", accented));
         }
 
         [Fact]
